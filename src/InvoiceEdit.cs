@@ -41,8 +41,8 @@ namespace App
                 ComboSubscriber.
                 FindString(inv.Subscriber.Name + " " + inv.Subscriber.Surname));
 
-            invoiceCtrl1.DateTimeCreated.Text = inv.Created.ToString();
-            invoiceCtrl1.DateTimeDueDate.Text = inv.DueDate.ToString();
+            invoiceCtrl1.DateTimeCreated.Value = inv.Created;
+            invoiceCtrl1.DateTimeDueDate.Value = inv.DueDate;
 
             invoiceCtrl1.TextBoxDueDays.Text = inv.DueDays.ToString();
             // Paid is only copied when true; an unpaid invoice relies on the checkbox starting
