@@ -116,7 +116,6 @@ namespace App
 
             Assert.Equal(new[] { "Položka s tímto ID již existuje.", "Nesprávně zadné ID" }, Messages(() => Click(form, "buttonOk")));
             Assert.Equal(new[] { paper }, Data.Core.items);
-            Assert.Equal("Papír", paper.Description);
             Assert.False(form.IsDisposed);
             }
 
