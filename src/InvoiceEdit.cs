@@ -27,11 +27,11 @@ namespace App
                 {
                 invoiceCtrl1.ComboSupplier.Items.Add(p.Name + " " + p.Surname);
                 }
-            // FindString returns -1 when the person is no longer listed, which leaves the combo
+            // FindStringExact returns -1 when the person is no longer listed, which leaves the combo
             // with no selection.
             invoiceCtrl1.ComboSupplier.SelectedIndex = (invoiceCtrl1.
                 ComboSupplier.
-                FindString(inv.Supplier.Name + " " + inv.Supplier.Surname));
+                FindStringExact(inv.Supplier.Name + " " + inv.Supplier.Surname));
             
             foreach (Data.Person p in Data.Core.people)
                 {
@@ -39,7 +39,7 @@ namespace App
                 }
             invoiceCtrl1.ComboSubscriber.SelectedIndex = (invoiceCtrl1.
                 ComboSubscriber.
-                FindString(inv.Subscriber.Name + " " + inv.Subscriber.Surname));
+                FindStringExact(inv.Subscriber.Name + " " + inv.Subscriber.Surname));
 
             invoiceCtrl1.DateTimeCreated.Value = inv.Created;
             invoiceCtrl1.DateTimeDueDate.Value = inv.DueDate;
@@ -120,19 +120,17 @@ namespace App
             inv.Paid = invoiceCtrl1.CheckBoxPaid.Checked;
             // DateTime.Parse throws on text the current culture cannot read.
             inv.Created = DateTime.Parse(invoiceCtrl1.DateTimeCreated.Text);
-            if (invoiceCtrl1.TextBoxDueDays.Text != "")
+            if (int.TryParse(invoiceCtrl1.TextBoxDueDays.Text, out int dueDays))
                 {
-                // int.Parse throws on non-numeric text, so letters here end the handler before the
-                // error list is shown.
-                inv.DueDays = int.Parse(invoiceCtrl1.TextBoxDueDays.Text);
+                inv.DueDays = dueDays;
                 } else
                 {
                     error = true;
-                    errMsg.Add("Počet dní do splatnosti nemůže být prázdný");
+                    errMsg.Add(invoiceCtrl1.TextBoxDueDays.Text == "" ? "Počet dní do splatnosti nemůže být prázdný" : "Počet dní do splatnosti musí být celé číslo");
                     }
 
-            // Checked items are added on every save, including failed attempts, so pressing OK
-            // again can add the same item twice.
+            // Checked items are added on every save, including failed attempts; addItem skips an
+            // item the invoice already holds.
             foreach (Data.Item i in invoiceCtrl1.CheckedListBoxInv.CheckedItems)
                 {
                 inv.addItem(i);
@@ -183,8 +181,8 @@ namespace App
             }
 
         /// <summary>
-        /// ItemAdd opens modelessly, so this refresh runs before the user saves the new item; the
-        /// refresh button must be pressed again afterwards.
+        /// ItemAdd opens modelessly, so this refresh runs before the user saves the new item;
+        /// addItemForm refreshes the list again when ItemAdd closes.
         /// </summary>
         private void buttonAddItem_Click(object sender, EventArgs e)
             {
@@ -195,6 +193,7 @@ namespace App
         private void addItemForm()
             {
             ItemAdd form = new ItemAdd();
+            form.FormClosed += (s, a) => buttonRefreshItem.PerformClick();
             form.Show();
             }
        

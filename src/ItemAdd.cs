@@ -54,11 +54,10 @@ namespace App
 
         private void buttonOk_Click(object sender, EventArgs e)
             {
-            // int.Parse throws on non-numeric text before checkId runs; a duplicate ID skips all
-            // other checks.
-            if (itemCtrl1.TextBoxId.Text != "" && checkId(int.Parse(itemCtrl1.TextBoxId.Text)))
+            // A duplicate or non-numeric ID skips all other checks.
+            if (int.TryParse(itemCtrl1.TextBoxId.Text, out int id) && checkId(id))
                 {
-                item.ID = int.Parse(itemCtrl1.TextBoxId.Text);
+                item.ID = id;
 
                 if (itemCtrl1.TextBoxDesc.Text != "")
                     {
@@ -70,29 +69,28 @@ namespace App
                     errMsg.Add("Popis nemůže být prázdný");
                     }
 
-                if (itemCtrl1.TextBoxQuantity.Text != "")
+                if (int.TryParse(itemCtrl1.TextBoxQuantity.Text, out int quantity))
                     {
-                    item.Quantity = int.Parse(itemCtrl1.TextBoxQuantity.Text);
+                    item.Quantity = quantity;
                     }
                 else
                     {
                     error = true;
-                    errMsg.Add("Množství nemůže být prázdné");
+                    errMsg.Add(itemCtrl1.TextBoxQuantity.Text == "" ? "Množství nemůže být prázdné" : "Množství musí být celé číslo");
                     }
 
-                if (itemCtrl1.TextBoxPrice.Text != "")
+                if (int.TryParse(itemCtrl1.TextBoxPrice.Text, out int pricePerQ))
                     {
-                    item.PricePerQ = int.Parse(itemCtrl1.TextBoxPrice.Text);
+                    item.PricePerQ = pricePerQ;
                     }
                 else
                     {
                     error = true;
-                    errMsg.Add("Cena za jednotku nemůže být prázdná");
+                    errMsg.Add(itemCtrl1.TextBoxPrice.Text == "" ? "Cena za jednotku nemůže být prázdná" : "Cena za jednotku musí být celé číslo");
                     }
-                // Total is unit price times quantity, e.g. 250 * 4 = 1000; int multiplication
-                // overflows silently on large values.
+                // Total is unit price times quantity, e.g. 250 * 4 = 1000, counted in long.
                 if (itemCtrl1.TextBoxPrice.Text != "" && itemCtrl1.TextBoxQuantity.Text != "")
-                    item.Price = int.Parse(itemCtrl1.TextBoxPrice.Text) * int.Parse(itemCtrl1.TextBoxQuantity.Text);
+                    item.Price = (long)item.PricePerQ * item.Quantity;
                 // The item goes into Data.Core.items only when every field passed; otherwise the
                 // same form stays open and keeps the values already written.
                 if (error == true)

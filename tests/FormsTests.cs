@@ -95,7 +95,7 @@ namespace App
             Assert.Empty(Messages(() => Click(form, "buttonOk")));
 
             Data.Item item = Data.Core.items.Single(i => i.ID == 2);
-            Assert.Equal(new object[] { "Toner", 4, 250, 1000 }, new object[] { item.Description, item.Quantity, item.PricePerQ, item.Price });
+            Assert.Equal(new object[] { "Toner", 4, 250, 1000L }, new object[] { item.Description, item.Quantity, item.PricePerQ, item.Price });
             Assert.True(form.IsDisposed);
             }
 
@@ -105,6 +105,9 @@ namespace App
             ItemAdd form = FillItem(new ItemAdd(), "2", "", "", "250");
 
             Assert.Equal(new[] { "Popis nemůže být prázdný\nMnožství nemůže být prázdné\n" }, Messages(() => Click(form, "buttonOk")));
+            FillItem(form, "2", "", "x", "12.5");
+            Assert.Equal(new[] { "Popis nemůže být prázdný\nMnožství musí být celé číslo\nCena za jednotku musí být celé číslo\n" },
+                Messages(() => Click(form, "buttonOk")));
             Assert.Equal(new[] { paper }, Data.Core.items);
             Assert.False(form.IsDisposed);
             }
@@ -115,6 +118,8 @@ namespace App
             ItemAdd form = FillItem(new ItemAdd(), "1", "Toner", "4", "250");
 
             Assert.Equal(new[] { "Položka s tímto ID již existuje.", "Nesprávně zadné ID" }, Messages(() => Click(form, "buttonOk")));
+            FillItem(form, "x", "Toner", "4", "250");
+            Assert.Equal(new[] { "Nesprávně zadné ID" }, Messages(() => Click(form, "buttonOk")));
             Assert.Equal(new[] { paper }, Data.Core.items);
             Assert.False(form.IsDisposed);
             }
@@ -122,6 +127,8 @@ namespace App
         [Fact]
         public void EditShowsInvoiceAndSavesChanges()
             {
+            // Listed first, and its full name starts with the supplier's.
+            Data.Core.people.Insert(0, new Data.Person { Name = "Jan", Surname = "Nováková", CompanyId = 3 });
             InvoiceEdit form = new InvoiceEdit(list);
             form.Show();
             InvoiceCtrl panel = Panel(form);
@@ -130,7 +137,7 @@ namespace App
                     panel.TextBoxDueDays.Text, panel.CheckBoxPaid.Checked, panel.DateTimeDueDate.Value });
 
             panel.TextBoxType.Text = "Vydaná";
-            panel.ComboSubscriber.SelectedIndex = 0;
+            panel.ComboSubscriber.SelectedIndex = 1;
             panel.TextBoxDueDays.Text = "30";
             panel.CheckedListBoxInv.SetItemChecked(0, true);
             Assert.Empty(Messages(() => Click(form, "buttonOk")));
@@ -142,16 +149,24 @@ namespace App
             }
 
         [Fact]
-        public void EditRefusesUnknownTypeAndStaysOpen()
+        public void EditRefusesWrongTypeAndDueDaysAndStaysOpen()
             {
             InvoiceEdit form = new InvoiceEdit(list);
             form.Show();
-            Panel(form).TextBoxType.Text = "Faktura";
+            InvoiceCtrl panel = Panel(form);
+            panel.TextBoxType.Text = "Faktura";
+            panel.TextBoxDueDays.Text = "dva";
+            panel.CheckedListBoxInv.SetItemChecked(0, true);
 
-            Assert.Equal(new[] { "Typ musí být vyplněn a může nabívat pouze hodnot:\n\"Přijatá\" nebo \"Vydaná\"\n" },
-                Messages(() => Click(form, "buttonOk")));
+            Assert.Equal(new[] { "Typ musí být vyplněn a může nabívat pouze hodnot:\n\"Přijatá\" nebo \"Vydaná\"\n" +
+                "Počet dní do splatnosti musí být celé číslo\n" }, Messages(() => Click(form, "buttonOk")));
             Assert.Equal("Přijatá", invoice.Name);
             Assert.False(form.IsDisposed);
+
+            panel.TextBoxType.Text = "Vydaná";
+            panel.TextBoxDueDays.Text = "30";
+            Assert.Empty(Messages(() => Click(form, "buttonOk")));
+            Assert.Equal(new[] { paper }, ItemsOf(invoice));
             }
 
         [Fact]

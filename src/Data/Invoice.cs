@@ -21,7 +21,8 @@ namespace App.Data
 
         public void addItem(Item item)
             {
-            items.Add(item);
+            if (!items.Contains(item))
+                items.Add(item);
             }
 
         /// <summary>

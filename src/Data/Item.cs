@@ -11,7 +11,7 @@ namespace App.Data
         public string Description { get; set; }
         public int Quantity { get; set; }
         public int PricePerQ { get; set; }
-        public int Price { get; set; }
+        public long Price { get; set; }
 
         /// <summary>
         /// Text shown for the item in the invoice editor's checked list.
