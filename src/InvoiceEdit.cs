@@ -21,7 +21,7 @@ namespace App
             InitializeComponent();
             invoiceCtrl1.TextBoxId.ReadOnly = true;
             inv = list.SelectedItem as Data.Invoice;
-            invoiceCtrl1.TextBoxType.Text = inv.Name;
+            invoiceCtrl1.TextBoxType.Text = inv.Type;
             invoiceCtrl1.TextBoxId.Text = inv.ID.ToString();
             foreach (Data.Person p in Data.Core.people)
                 {
@@ -72,7 +72,7 @@ namespace App
             if (invoiceCtrl1.TextBoxType.Text != "" &&
                 (invoiceCtrl1.TextBoxType.Text.CompareTo("Přijatá") == 0 || invoiceCtrl1.TextBoxType.Text.CompareTo("Vydaná") == 0))
                 {
-                inv.Name = invoiceCtrl1.TextBoxType.Text;
+                inv.Type = invoiceCtrl1.TextBoxType.Text;
                 }
             else
                 {

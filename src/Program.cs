@@ -16,9 +16,9 @@ namespace App
             Data.Core.items.Add(new Data.Item(1) { Description = "Kancelářský papír", Quantity = 10, PricePerQ = 120, Price = 1200 });
             Data.Core.items.Add(new Data.Item(2) { Description = "Toner", Quantity = 2, PricePerQ = 1500, Price = 3000 });
 
-            Data.Core.invoices.Add(new Data.Invoice { ID = 1, Name = "Přijatá", Supplier = svoboda, Subscriber = novak,
+            Data.Core.invoices.Add(new Data.Invoice { ID = 1, Type = "Přijatá", Supplier = svoboda, Subscriber = novak,
                 Created = DateTime.Today.AddDays(-20), DueDays = 14, Paid = true });
-            Data.Core.invoices.Add(new Data.Invoice { ID = 2, Name = "Vydaná", Supplier = novak, Subscriber = dvorakova,
+            Data.Core.invoices.Add(new Data.Invoice { ID = 2, Type = "Vydaná", Supplier = novak, Subscriber = dvorakova,
                 Created = DateTime.Today, DueDays = 30 });
 
             Application.Run(new MainForm());

@@ -22,7 +22,7 @@ namespace App
             Data.Core.items.Clear();
             Data.Core.items.Add(paper);
             Data.Core.invoices.Clear();
-            invoice = new Data.Invoice { ID = 7, Name = "Přijatá", Supplier = novak, Subscriber = svoboda,
+            invoice = new Data.Invoice { ID = 7, Type = "Přijatá", Supplier = novak, Subscriber = svoboda,
                 Created = new DateTime(2026, 3, 2), DueDays = 14, Paid = true };
             list.Items.Add(invoice);
             list.SelectedIndex = 0;
@@ -143,7 +143,7 @@ namespace App
             Assert.Empty(Messages(() => Click(form, "buttonOk")));
 
             Assert.Equal(new object[] { "Vydaná", novak, 30, new DateTime(2026, 3, 2), true },
-                new object[] { invoice.Name, invoice.Subscriber, invoice.DueDays, invoice.Created, invoice.Paid });
+                new object[] { invoice.Type, invoice.Subscriber, invoice.DueDays, invoice.Created, invoice.Paid });
             Assert.Equal(new[] { paper }, ItemsOf(invoice));
             Assert.True(form.IsDisposed);
             }
@@ -160,7 +160,7 @@ namespace App
 
             Assert.Equal(new[] { "Typ musí být vyplněn a může nabívat pouze hodnot:\n\"Přijatá\" nebo \"Vydaná\"\n" +
                 "Počet dní do splatnosti musí být celé číslo\n" }, Messages(() => Click(form, "buttonOk")));
-            Assert.Equal("Přijatá", invoice.Name);
+            Assert.Equal("Přijatá", invoice.Type);
             Assert.False(form.IsDisposed);
 
             panel.TextBoxType.Text = "Vydaná";
@@ -192,13 +192,13 @@ namespace App
             form.KeyUpEvent(form, new KeyEventArgs(Keys.Escape));
 
             Assert.True(form.IsDisposed);
-            Assert.Equal("Přijatá", invoice.Name);
+            Assert.Equal("Přijatá", invoice.Type);
             }
 
         [Fact]
         public void MainWindowListsInvoicesAndOpensEditorOnSelected()
             {
-            Data.Invoice issued = new Data.Invoice { ID = 8, Name = "Vydaná", Supplier = svoboda, Subscriber = novak, Created = DateTime.Today };
+            Data.Invoice issued = new Data.Invoice { ID = 8, Type = "Vydaná", Supplier = svoboda, Subscriber = novak, Created = DateTime.Today };
             Data.Core.invoices.AddRange(new[] { invoice, issued });
             MainForm main = new MainForm();
             main.Show();

@@ -11,7 +11,7 @@ namespace App.Data
         /// <summary>
         /// Type of the invoice: "Přijatá" or "Vydaná".
         /// </summary>
-        public string Name { get; set; }
+        public string Type { get; set; }
         public Person Supplier { get; set; }
         public Person Subscriber { get; set; }
         public DateTime Created { get; set; }
@@ -30,7 +30,7 @@ namespace App.Data
         /// </summary>
         public override string ToString()
             {
-            return ID + " - " + Name;
+            return ID + " - " + Type;
             }
         }
     }
